@@ -158,9 +158,7 @@ namespace VelsaLia
                     if (sldrHeight >= chnlHeight) rectSldr.Y = this.Height - sldrHeight;
                     else rectSldr.Y = this.Height - ((sldrHeight + chnlHeight) / 2);
                     
-                    // The bar is filled at a fixed (2, 2) rather than at rectSldr, which is used
-                    // only to place the sliding text background.
-                    if (sldrWidth > 1) graph.FillRectangle(brushSldr, 2, 2, sldrWidth, sldrHeight);
+                    if (sldrWidth > 1) graph.FillRectangle(brushSldr, rectSldr);
 
                     if (showValue != txtPosition.None) DrawValueText(graph, sldrWidth, rectSldr);
                 }
