@@ -57,18 +57,22 @@ namespace FontAwesome.Sharp
         {
             var bmp = new Bitmap(size, size);
             using (Graphics g = Graphics.FromImage(bmp))
-            using (var brush = new SolidBrush(color))
             {
-                if (!codePoints.Contains((int)icon))
+                // A code point outside the font would be drawn from another font, so it is not drawn.
+                if (codePoints.Contains((int)icon))
                 {
+                    g.TextRenderingHint = TextRenderingHint.AntiAlias;
+                    using (var brush = new SolidBrush(color))
+                    using (var font = new Font("FontAwesome", size * 0.8f, GraphicsUnit.Pixel))
+                    using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                        g.DrawString(char.ConvertFromUtf32((int)icon), font, brush, new RectangleF(0, 0, size, size), format);
+                }
+                // Nothing drawn: the font lacks the icon or holds an empty glyph for it.
+                bool drawn = false;
+                for (int i = 0; i < size * size && !drawn; i++) drawn = bmp.GetPixel(i % size, i / size).A != 0;
+                if (!drawn)
                     using (var pen = new Pen(color, Math.Max(1, size / 16)))
                         g.DrawRectangle(pen, size / 6, size / 6, size * 2 / 3, size * 2 / 3);
-                    return bmp;
-                }
-                g.TextRenderingHint = TextRenderingHint.AntiAlias;
-                using (var font = new Font("FontAwesome", size * 0.8f, GraphicsUnit.Pixel))
-                using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-                    g.DrawString(char.ConvertFromUtf32((int)icon), font, brush, new RectangleF(0, 0, size, size), format);
             }
             return bmp;
         }
