@@ -1,0 +1,5 @@
+#!/bin/sh
+# Stand-in for the game server's DBConn launcher: logs the start and leaves one process named cmd running.
+cd "$(dirname "$0")"
+echo "$(date) DBConn started" >> Log/DBConn.log
+mkdir -p .run && cp -f /bin/sleep .run/cmd && .run/cmd infinity > /dev/null 2>&1 &
