@@ -104,17 +104,24 @@ namespace FontAwesome.Sharp
         private IconChar iconChar;
         private Color iconColor = Color.Black;
         private int iconSize = 32;
+        private Bitmap icon;
 
-        public IconChar IconChar { get { return iconChar; } set { iconChar = value; Invalidate(); } }
-        public Color IconColor { get { return iconColor; } set { iconColor = value; Invalidate(); } }
+        public IconChar IconChar { get { return iconChar; } set { iconChar = value; Redraw(); } }
+        public Color IconColor { get { return iconColor; } set { iconColor = value; Redraw(); } }
         public IconFont IconFont { get; set; }
-        public int IconSize { get { return iconSize; } set { iconSize = value; Invalidate(); } }
+        public int IconSize { get { return iconSize; } set { iconSize = value; Redraw(); } }
+
+        private void Redraw()
+        {
+            if (icon != null) icon.Dispose();
+            icon = Glyph.Draw(iconChar, iconColor, iconSize);
+            Invalidate();
+        }
 
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
-            using (Bitmap bmp = Glyph.Draw(iconChar, iconColor, iconSize))
-                pe.Graphics.DrawImage(bmp, (Width - iconSize) / 2, (Height - iconSize) / 2, iconSize, iconSize);
+            if (icon != null) pe.Graphics.DrawImage(icon, (Width - iconSize) / 2, (Height - iconSize) / 2, iconSize, iconSize);
         }
     }
 }
