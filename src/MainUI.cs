@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -31,9 +32,10 @@ namespace VelsaLia
         private const int SW_HIDE = 0x0000;//{隐藏窗口，并且激活其他窗口}
         private const int SW_SHOW = 0x0005;//{用最近的大小和位置显示一个窗口并激活它} 
         /// <summary>
-        /// Native window handles of the consoles hidden by hideBtn. Zero means nothing is stored.
+        /// Native window handles of the consoles hidden by hideBtn, one list for each process name.
         /// </summary>
-        int hWnd0 = 0; int hWnd1 = 0; int hWnd2 = 0; int hWnd3 = 0; int hWnd4 = 0; int hWnd5 = 0;
+        List<int> hWnd0 = new List<int>(); List<int> hWnd1 = new List<int>(); List<int> hWnd2 = new List<int>();
+        List<int> hWnd3 = new List<int>(); List<int> hWnd4 = new List<int>(); List<int> hWnd5 = new List<int>();
 
         string rootP; string dbcP; string manP; string locP; string memP; string linP; string gatP; string clrP;
         string gameP; string scriptP; string slkP; string dataP;
@@ -181,8 +183,8 @@ namespace VelsaLia
         }
         /// <summary>
         /// Swaps the eye buttons, then hides every process window with a matching name. Each loop
-        /// keeps only the handle it saw last in its hWnd field, and showBtn_Click restores only
-        /// those stored handles.
+        /// adds every handle it sees to its hWnd list, and showBtn_Click restores those stored
+        /// handles.
         /// </summary>
         private void hideBtn_Click(object sender, EventArgs e)
         {
@@ -195,90 +197,90 @@ namespace VelsaLia
             {
                 if (process.ProcessName == "cmd")
                 {
-                    hWnd0 = process.MainWindowHandle.ToInt32();
-                    ShowWindow(hWnd0, SW_HIDE);
+                    hWnd0.Add(process.MainWindowHandle.ToInt32());
+                    ShowWindow(process.MainWindowHandle.ToInt32(), SW_HIDE);
                 }
             }
             foreach (Process process in processes)
             {
                 if (process.ProcessName == "DetectCheatServerR")
                 {
-                    hWnd1 = process.MainWindowHandle.ToInt32();
-                    ShowWindow(hWnd1, SW_HIDE);
+                    hWnd1.Add(process.MainWindowHandle.ToInt32());
+                    ShowWindow(process.MainWindowHandle.ToInt32(), SW_HIDE);
                 }
             }
             foreach (Process process in processes)
             {
                 if (process.ProcessName == "ManagerServerR")
                 {
-                    hWnd2 = process.MainWindowHandle.ToInt32();
-                    ShowWindow(hWnd2, SW_HIDE);
+                    hWnd2.Add(process.MainWindowHandle.ToInt32());
+                    ShowWindow(process.MainWindowHandle.ToInt32(), SW_HIDE);
                 }
             }
             foreach (Process process in processes)
             {
                 if (process.ProcessName == "LocalSaveServerR")
                 {
-                    hWnd3 = process.MainWindowHandle.ToInt32();
-                    ShowWindow(hWnd3, SW_HIDE);
+                    hWnd3.Add(process.MainWindowHandle.ToInt32());
+                    ShowWindow(process.MainWindowHandle.ToInt32(), SW_HIDE);
                 }
             }
             foreach (Process process in processes)
             {
                 if (process.ProcessName == "ShareMemProcR")
                 {
-                    hWnd4 = process.MainWindowHandle.ToInt32();
-                    ShowWindow(hWnd4, SW_HIDE);
+                    hWnd4.Add(process.MainWindowHandle.ToInt32());
+                    ShowWindow(process.MainWindowHandle.ToInt32(), SW_HIDE);
                 }
             }
             foreach (Process process in processes)
             {
                 if (process.ProcessName == "Gate")
                 {
-                    hWnd5 = process.MainWindowHandle.ToInt32();
-                    ShowWindow(hWnd5, SW_HIDE);
+                    hWnd5.Add(process.MainWindowHandle.ToInt32());
+                    ShowWindow(process.MainWindowHandle.ToInt32(), SW_HIDE);
                 }
             }
         }
 
         /// <summary>
-        /// Each handle is cleared after it is shown, so a second click restores nothing until the
-        /// windows are hidden again.
+        /// Each list is cleared after its windows are shown, so a second click restores nothing
+        /// until the windows are hidden again.
         /// </summary>
         private void showBtn_Click(object sender, EventArgs e)
         {
             showBtn.Visible = false;
             hideBtn.Visible = true;
-            if (hWnd0 != 0)
+            foreach (int hWnd in hWnd0)
             {
-                ShowWindow(hWnd0, SW_SHOW);
-                hWnd0 = 0;
+                ShowWindow(hWnd, SW_SHOW);
             }
-            if (hWnd1 != 0)
+            hWnd0.Clear();
+            foreach (int hWnd in hWnd1)
             {
-                ShowWindow(hWnd1, SW_SHOW);
-                hWnd1 = 0;
+                ShowWindow(hWnd, SW_SHOW);
             }
-            if (hWnd2 != 0)
+            hWnd1.Clear();
+            foreach (int hWnd in hWnd2)
             {
-                ShowWindow(hWnd2, SW_SHOW);
-                hWnd2 = 0;
+                ShowWindow(hWnd, SW_SHOW);
             }
-            if (hWnd3 != 0)
+            hWnd2.Clear();
+            foreach (int hWnd in hWnd3)
             {
-                ShowWindow(hWnd3, SW_SHOW);
-                hWnd3 = 0;
+                ShowWindow(hWnd, SW_SHOW);
             }
-            if (hWnd4 != 0)
+            hWnd3.Clear();
+            foreach (int hWnd in hWnd4)
             {
-                ShowWindow(hWnd4, SW_SHOW);
-                hWnd4 = 0;
+                ShowWindow(hWnd, SW_SHOW);
             }
-            if (hWnd5 != 0)
+            hWnd4.Clear();
+            foreach (int hWnd in hWnd5)
             {
-                ShowWindow(hWnd5, SW_SHOW);
-                hWnd5 = 0;
+                ShowWindow(hWnd, SW_SHOW);
             }
+            hWnd5.Clear();
 
         }
 
@@ -342,55 +344,53 @@ namespace VelsaLia
             trashBtn.Visible = true;
             runBTimer1.Stop(); runBTimer2.Stop(); runBTimer3.Stop(); runBTimer4.Stop();
             runBTimer5.Stop(); runBTimer6.Stop();
+            // Every bar starts again from 0, also for a row whose process had already ended, so
+            // the next Start keeps the staged delays.
+            runB1.Value = 0; runB2.Value = 0; runB3.Value = 0; runB4.Value = 0; runB5.Value = 0; runB6.Value = 0;
            
             // Row 1 is tied to "cmd" processes. This kills every cmd process on the machine,
-            // including consoles not started by this panel.
+            // including consoles not started by this panel. A process that may not be killed
+            // (access denied) is skipped and its row left as it is.
             foreach (Process pro in Process.GetProcessesByName("cmd")) 
             {
-                pro.Kill();
+                try { pro.Kill(); } catch (System.ComponentModel.Win32Exception) { continue; }
                 ic1.IconColor= Color.FromArgb(192, 57, 43);
-                runB1.Value = 0;
                 tStt1.Text = "Closed"; tStt1.ForeColor = Color.FromArgb(192, 57, 43);
             }
             // java processes are killed with no row of their own and no status change.
             foreach (Process pro in Process.GetProcessesByName("java"))
             {
-                pro.Kill();
+                try { pro.Kill(); } catch (System.ComponentModel.Win32Exception) { }
             }
             foreach (Process pro in Process.GetProcessesByName("ManagerServerR"))
             { 
-                pro.Kill();
+                try { pro.Kill(); } catch (System.ComponentModel.Win32Exception) { continue; }
                 ic2.IconColor= Color.FromArgb(192, 57, 43);
-                runB2.Value = 0;
                 tStt2.Text = "Closed"; tStt2.ForeColor = Color.FromArgb(192, 57, 43);
 
             }
             foreach (Process pro in Process.GetProcessesByName("LocalSaveServerR")) 
             {
-                pro.Kill();
+                try { pro.Kill(); } catch (System.ComponentModel.Win32Exception) { continue; }
                 ic3.IconColor= Color.FromArgb(192, 57, 43);
-                runB3.Value = 0;
                 tStt3.Text = "Closed"; tStt3.ForeColor = Color.FromArgb(192, 57, 43);
             }
             foreach (Process pro in Process.GetProcessesByName("ShareMemProcR"))
             {
-                pro.Kill();
+                try { pro.Kill(); } catch (System.ComponentModel.Win32Exception) { continue; }
                 ic4.IconColor= Color.FromArgb(192, 57, 43);
-                runB4.Value = 0;
                 tStt4.Text = "Closed"; tStt4.ForeColor = Color.FromArgb(192, 57, 43);
             }
             foreach (Process pro in Process.GetProcessesByName("L1")) 
             { 
-                pro.Kill();
+                try { pro.Kill(); } catch (System.ComponentModel.Win32Exception) { continue; }
                 ic5.IconColor= Color.FromArgb(192, 57, 43);
-                runB5.Value = 0;
                 tStt5.Text = "Closed"; tStt5.ForeColor = Color.FromArgb(192, 57, 43);
             }
             foreach (Process pro in Process.GetProcessesByName("Gate")) 
             {
-                pro.Kill();
+                try { pro.Kill(); } catch (System.ComponentModel.Win32Exception) { continue; }
                 ic6.IconColor= Color.FromArgb(192, 57, 43);
-                runB6.Value = 0;
                 tStt6.Text = "Closed"; tStt6.ForeColor = Color.FromArgb(192, 57, 43);
             }
         }

@@ -148,16 +148,20 @@ public class PanelTests
         {
             s.Click("startBtn");
             Server.Until(() => Server.Running("LocalSaveServerR"));
+            // Row 2's process ends before Stop: its full bar must still start again from 0.
+            foreach (Process p in Process.GetProcessesByName("ManagerServerR")) p.Kill();
+            Server.Until(() => !Server.Running("ManagerServerR"));
 
             s.Click("stopBtn");
-            Server.Until(() => !Server.Running("cmd") && !Server.Running("ManagerServerR") && !Server.Running("LocalSaveServerR"));
-            for (int row = 1; row <= 3; row++)
+            Server.Until(() => !Server.Running("cmd") && !Server.Running("LocalSaveServerR"));
+            foreach (int row in new[] { 1, 3 })
             {
                 Assert.Equal("Closed", s.Status(row).Text);
                 Assert.Equal(Red, s.Status(row).ForeColor);
                 Assert.Equal(Red, s.Get<IconPictureBox>("ic" + row).IconColor);
-                Assert.Equal(0, s.Get<progressB>("runB" + row).Value);
             }
+            for (int row = 1; row <= 3; row++)
+                Assert.Equal(0, s.Get<progressB>("runB" + row).Value);
             Assert.Equal("-", s.Status(6).Text);
             Assert.True(s.Get<IconPictureBox>("trashBtn").Visible);
 
