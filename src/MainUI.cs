@@ -102,8 +102,8 @@ namespace VelsaLia
         private Timer checkTimer;
         private IconButton clientBtn;
         private IconButton outBtn;
-        private IconButton iconButton2;
-        private IconButton iconButton1;
+        private IconButton petBtn;
+        private IconButton accountBtn;
         private progressB checkBar;
 
         public MainUI()
@@ -659,8 +659,8 @@ namespace VelsaLia
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainUI));
             this.pRight = new Panel();
-            this.iconButton2 = new IconButton();
-            this.iconButton1 = new IconButton();
+            this.petBtn = new IconButton();
+            this.accountBtn = new IconButton();
             this.checkBtn = new IconButton();
             this.stopBtn = new IconButton();
             this.startBtn = new IconButton();
@@ -745,8 +745,8 @@ namespace VelsaLia
             // pRight
             // 
             this.pRight.BackColor = Color.FromArgb(87, 101, 116);
-            this.pRight.Controls.Add(this.iconButton2);
-            this.pRight.Controls.Add(this.iconButton1);
+            this.pRight.Controls.Add(this.petBtn);
+            this.pRight.Controls.Add(this.accountBtn);
             this.pRight.Controls.Add(this.checkBtn);
             this.pRight.Controls.Add(this.stopBtn);
             this.pRight.Controls.Add(this.startBtn);
@@ -756,47 +756,47 @@ namespace VelsaLia
             this.pRight.TabIndex = 0;
             this.pRight.MouseDown += new MouseEventHandler(this.pHeader_MouseDown);
             // 
-            // iconButton2
+            // petBtn
             // 
-            this.iconButton2.Dock = DockStyle.Top;
-            this.iconButton2.FlatAppearance.BorderSize = 0;
-            this.iconButton2.FlatStyle = FlatStyle.Flat;
-            this.iconButton2.Font = new Font("Lucida Sans Typewriter", 9.75F, FontStyle.Bold);
-            this.iconButton2.ForeColor = Color.FromArgb(34, 47, 62);
-            this.iconButton2.IconChar = IconChar.Bity;
-            this.iconButton2.IconColor = Color.FromArgb(34, 47, 62);
-            this.iconButton2.IconFont = IconFont.Auto;
-            this.iconButton2.ImageAlign = ContentAlignment.MiddleLeft;
-            this.iconButton2.Location = new Point(0, 340);
-            this.iconButton2.Name = "iconButton2";
-            this.iconButton2.Padding = new Padding(10, 0, 0, 0);
-            this.iconButton2.Size = new Size(145, 85);
-            this.iconButton2.TabIndex = 0;
-            this.iconButton2.Text = "Pet";
-            this.iconButton2.TextAlign = ContentAlignment.MiddleLeft;
-            this.iconButton2.TextImageRelation = TextImageRelation.ImageBeforeText;
-            this.iconButton2.UseVisualStyleBackColor = true;
+            this.petBtn.Dock = DockStyle.Top;
+            this.petBtn.FlatAppearance.BorderSize = 0;
+            this.petBtn.FlatStyle = FlatStyle.Flat;
+            this.petBtn.Font = new Font("Lucida Sans Typewriter", 9.75F, FontStyle.Bold);
+            this.petBtn.ForeColor = Color.FromArgb(34, 47, 62);
+            this.petBtn.IconChar = IconChar.Bity;
+            this.petBtn.IconColor = Color.FromArgb(34, 47, 62);
+            this.petBtn.IconFont = IconFont.Auto;
+            this.petBtn.ImageAlign = ContentAlignment.MiddleLeft;
+            this.petBtn.Location = new Point(0, 340);
+            this.petBtn.Name = "petBtn";
+            this.petBtn.Padding = new Padding(10, 0, 0, 0);
+            this.petBtn.Size = new Size(145, 85);
+            this.petBtn.TabIndex = 0;
+            this.petBtn.Text = "Pet";
+            this.petBtn.TextAlign = ContentAlignment.MiddleLeft;
+            this.petBtn.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.petBtn.UseVisualStyleBackColor = true;
             // 
-            // iconButton1
+            // accountBtn
             // 
-            this.iconButton1.Dock = DockStyle.Top;
-            this.iconButton1.FlatAppearance.BorderSize = 0;
-            this.iconButton1.FlatStyle = FlatStyle.Flat;
-            this.iconButton1.Font = new Font("Lucida Sans Typewriter", 9.75F, FontStyle.Bold);
-            this.iconButton1.ForeColor = Color.FromArgb(34, 47, 62);
-            this.iconButton1.IconChar = IconChar.UserCircle;
-            this.iconButton1.IconColor = Color.FromArgb(34, 47, 62);
-            this.iconButton1.IconFont = IconFont.Auto;
-            this.iconButton1.ImageAlign = ContentAlignment.MiddleLeft;
-            this.iconButton1.Location = new Point(0, 255);
-            this.iconButton1.Name = "iconButton1";
-            this.iconButton1.Padding = new Padding(10, 0, 0, 0);
-            this.iconButton1.Size = new Size(145, 85);
-            this.iconButton1.TabIndex = 0;
-            this.iconButton1.Text = "Account";
-            this.iconButton1.TextAlign = ContentAlignment.MiddleLeft;
-            this.iconButton1.TextImageRelation = TextImageRelation.ImageBeforeText;
-            this.iconButton1.UseVisualStyleBackColor = true;
+            this.accountBtn.Dock = DockStyle.Top;
+            this.accountBtn.FlatAppearance.BorderSize = 0;
+            this.accountBtn.FlatStyle = FlatStyle.Flat;
+            this.accountBtn.Font = new Font("Lucida Sans Typewriter", 9.75F, FontStyle.Bold);
+            this.accountBtn.ForeColor = Color.FromArgb(34, 47, 62);
+            this.accountBtn.IconChar = IconChar.UserCircle;
+            this.accountBtn.IconColor = Color.FromArgb(34, 47, 62);
+            this.accountBtn.IconFont = IconFont.Auto;
+            this.accountBtn.ImageAlign = ContentAlignment.MiddleLeft;
+            this.accountBtn.Location = new Point(0, 255);
+            this.accountBtn.Name = "accountBtn";
+            this.accountBtn.Padding = new Padding(10, 0, 0, 0);
+            this.accountBtn.Size = new Size(145, 85);
+            this.accountBtn.TabIndex = 0;
+            this.accountBtn.Text = "Account";
+            this.accountBtn.TextAlign = ContentAlignment.MiddleLeft;
+            this.accountBtn.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.accountBtn.UseVisualStyleBackColor = true;
             // 
             // checkBtn
             // 
