@@ -564,7 +564,7 @@ namespace VelsaLia
         /// Launches the script again without checking whether it is already running, so a second
         /// instance may start. The row turns orange as "Reloaded" whatever the outcome.
         /// </summary>
-        private void iBDC_Click(object sender, EventArgs e)
+        private void iDBC_Click(object sender, EventArgs e)
         {
             ProcessStartInfo psi = new ProcessStartInfo(dbcP);
             Process.Start(psi);
@@ -1007,7 +1007,7 @@ namespace VelsaLia
             this.ic1.Size = new Size(60, 59);
             this.ic1.TabIndex = 1;
             this.ic1.TabStop = false;
-            this.ic1.Click += new EventHandler(this.iBDC_Click);
+            this.ic1.Click += new EventHandler(this.iDBC_Click);
             // 
             // ic2
             // 
