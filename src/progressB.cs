@@ -149,7 +149,7 @@ namespace VelsaLia
                 // Fraction of the range done; Minimum 0, Maximum 200, Value 50 gives 0.25, so a
                 // 400-pixel control gets a 100-pixel bar. Maximum equal to Minimum divides by
                 // zero.
-                double scaleFactor = (double)((double)Value - (double)Minimum) / ((double)Maximum - (double)Minimum);
+                double scaleFactor = (double)(Value - Minimum) / (Maximum - Minimum);
                 int sldrWidth = (int)(this.Width * scaleFactor);
                 Rectangle rectSldr = new Rectangle(0, 0, sldrWidth, sldrHeight);              
 
